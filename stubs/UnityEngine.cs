@@ -1,7 +1,7 @@
 // Stand-in for the Unity engine, which no registry serves: only what src/SaveManager.cs uses.
 // PlayerPrefs keeps int values by key in memory, read from a plain text file ("key=value" lines)
-// on first use and written back by Save(). The file is named by the environment variable
-// PLAYERPREFS_FILE, else playerprefs.txt in the working directory.
+// on first use, and again when the file's name changes, and written back by Save(). The file is
+// named by the environment variable PLAYERPREFS_FILE, else playerprefs.txt in the working directory.
 using System;
 using System.Collections.Generic;
 using System.IO;
