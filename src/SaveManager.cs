@@ -346,5 +346,10 @@ public static class SaveManager {
         clear3 = PlayerPrefs.GetInt("Clear3");
         clear4 = PlayerPrefs.GetInt("Clear4");
         clear5 = PlayerPrefs.GetInt("Clear5");
+        best_score_map1 = PlayerPrefs.GetInt("Best map 1");
+        best_score_map2 = PlayerPrefs.GetInt("Best map 2");
+        best_score_map3 = PlayerPrefs.GetInt("Best map 3");
+        best_score_map4 = PlayerPrefs.GetInt("Best map 4");
+        best_score_map5 = PlayerPrefs.GetInt("Best map 5");
     }
 }

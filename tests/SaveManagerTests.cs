@@ -82,7 +82,12 @@ public class SaveManagerTests : IDisposable
         Assert.Equal(new[] { "Hint ammount=3", "Clear1=0", "Clear2=0", "Clear3=0", "Clear4=0", "Clear5=0" }, File.ReadAllLines(file));
         PlayerPrefs.SetInt("Hint ammount", 9);
         PlayerPrefs.SetInt("Clear4", 6);
+        for (int n = 1; n <= 5; n++)
+        {
+            PlayerPrefs.SetInt("Best map " + n, 40 + n);
+        }
         SaveManager.CreateAndLoadData();
         Assert.Equal((9, 6), (SaveManager.GetHint(), SaveManager.GetClearGame(3)));
+        Assert.Equal((41, 42, 43, 44, 45), (SaveManager.Getbest_score_map1(), SaveManager.Getbest_score_map2(), SaveManager.Getbest_score_map3(), SaveManager.Getbest_score_map4(), SaveManager.Getbest_score_map5()));
     }
 }
