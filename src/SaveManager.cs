@@ -276,28 +276,28 @@ public static class SaveManager {
     }
     public static int GetClearGame(int charNo)
     {
-        int wow = 0;
+        int clearCount = 0;
         if (charNo == 0)
         {
-            wow = clear1;
+            clearCount = clear1;
         }
         if(charNo == 1)
         {
-            wow = clear2;
+            clearCount = clear2;
         }
         if(charNo == 2)
         {
-            wow = clear3;
+            clearCount = clear3;
         }
         if(charNo == 3)
         {
-            wow = clear4;
+            clearCount = clear4;
         }
         if(charNo == 4)
         {
-            wow = clear5;
+            clearCount = clear5;
         }
-        return wow;
+        return clearCount;
     }
 
     public static void AddhintAmount(int adder)
