@@ -56,9 +56,9 @@ public static class SaveManager {
     {
         return score_map1;
     }
-    public static void Setscore_map1(int adder)
+    public static void Setscore_map1(int score)
     {
-        score_map1 = adder;
+        score_map1 = score;
         Setbest_score_map1();
     }
 
@@ -66,9 +66,9 @@ public static class SaveManager {
     {
         return score_map2;
     }
-    public static void Setscore_map2(int adder)
+    public static void Setscore_map2(int score)
     {
-        score_map2 = adder;
+        score_map2 = score;
         Setbest_score_map2();
     }
 
@@ -76,9 +76,9 @@ public static class SaveManager {
     {
         return score_map3;
     }
-    public static void Setscore_map3(int adder)
+    public static void Setscore_map3(int score)
     {
-        score_map3 = adder;
+        score_map3 = score;
         Setbest_score_map3();
     }
 
@@ -86,9 +86,9 @@ public static class SaveManager {
     {
         return score_map4;
     }
-    public static void Setscore_map4(int adder)
+    public static void Setscore_map4(int score)
     {
-        score_map4 = adder;
+        score_map4 = score;
         Setbest_score_map4();
     }
 
@@ -96,9 +96,9 @@ public static class SaveManager {
     {
         return score_map5;
     }
-    public static void Setscore_map5(int adder)
+    public static void Setscore_map5(int score)
     {
-        score_map5 = adder;
+        score_map5 = score;
         Setbest_score_map5();
     }
 
@@ -217,27 +217,27 @@ public static class SaveManager {
     {
         return morethan4;
     }
-    public static void Setmorethan4(bool adder)
+    public static void Setmorethan4(bool value)
     {
-        morethan4 = adder;
+        morethan4 = value;
     }
 
     public static int GetPart()
     {
         return part;
     }
-    public static void SetPart(int adder)
+    public static void SetPart(int value)
     {
-        part = adder;
+        part = value;
     }
 
     public static bool Gethintsound()
     {
         return hint_sound;
     }
-    public static void Sethintsound(bool adder)
+    public static void Sethintsound(bool value)
     {
-        hint_sound = adder;
+        hint_sound = value;
     }
 
     public static int GetHint()
